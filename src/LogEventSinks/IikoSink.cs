@@ -1,0 +1,36 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        /// <summary>
+        /// Every Serilog level is written. Filtering must happen in the logger configuration.
+        /// </summary>
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+            
+            // Only Error carries the exception through. Fatal, Debug and Verbose fall to Warn, so
+            // a Fatal event reaches the host log without its exception or its true severity.
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+                PluginContext.Log.Error(message, logEvent.Exception);
+            else if (logEvent.Level == LogEventLevel.Error)
+                PluginContext.Log.Error(message);
+            else if (logEvent.Level == LogEventLevel.Information)
+                PluginContext.Log.Info(message);
+            else
+                PluginContext.Log.Warn(message);
+        }
+    }
+}
