@@ -34,6 +34,7 @@ namespace Plugin.Extension.Tests
                 log.Error(new InvalidOperationException("boom"), "Failed");
                 log.Error("Failed again");
                 log.Debug("Detail");
+                log.Fatal(new InvalidOperationException("disk full"), "Plug-in stops");
             });
 
             Assert.Equal("INFO Started 2", lines[0]);
@@ -42,7 +43,9 @@ namespace Plugin.Extension.Tests
             Assert.Equal("System.InvalidOperationException: boom", lines[3]);
             Assert.Equal("ERROR Failed again", lines[4]);
             Assert.Equal("WARN Detail", lines[5]);
-            Assert.Equal(6, lines.Length);
+            Assert.Equal("ERROR Plug-in stops", lines[6]);
+            Assert.Equal("System.InvalidOperationException: disk full", lines[7]);
+            Assert.Equal(8, lines.Length);
         }
 
         [Fact]
