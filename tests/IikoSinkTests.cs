@@ -42,7 +42,7 @@ namespace Plugin.Extension.Tests
             Assert.Equal("ERROR Failed", lines[2]);
             Assert.Equal("System.InvalidOperationException: boom", lines[3]);
             Assert.Equal("ERROR Failed again", lines[4]);
-            Assert.Equal("WARN Detail", lines[5]);
+            Assert.Equal("INFO Detail", lines[5]);
             Assert.Equal("ERROR Plug-in stops", lines[6]);
             Assert.Equal("System.InvalidOperationException: disk full", lines[7]);
             Assert.Equal(8, lines.Length);

@@ -21,12 +21,12 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
             
-            // Error and Fatal go to Error with their exception. Warning, Debug and Verbose fall to Warn.
+            // Error and Fatal go to Error with their exception. Information, Debug and Verbose go to Info.
             if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
             else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(message);
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
                 PluginContext.Log.Info(message);
             else
                 PluginContext.Log.Warn(message);
